@@ -1,0 +1,9 @@
+namespace ZENVELIX.LeaveSvc.Common.EmployeeLeaveApplications;
+
+public enum SettleOptEarlyResumeNoAdvPayEnum
+{
+    NotApplicable,
+    CreditLeaveBalance,
+    EncashUnusedLeaves
+
+}

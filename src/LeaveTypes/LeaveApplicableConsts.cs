@@ -1,0 +1,7 @@
+namespace ZENVELIX.LeaveSvc.LeaveTypes
+{
+    public static  class LeaveApplicableConsts
+    {
+        public const int x = 1;
+    }
+}
