@@ -36,7 +36,7 @@ public class TravelTicketConfigObj : IAuditedObject
             case TripTypeEnum.OneWay:
                 OneWayTrip = oneWayTrip;
                 break;
-            case TripTypeEnum.Roundtrip:
+            case TripTypeEnum.RoundTrip:
                 RoundTrip = roundTrip;
                 break;
             case TripTypeEnum.MultiCity:

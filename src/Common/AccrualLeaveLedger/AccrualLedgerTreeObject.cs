@@ -129,54 +129,6 @@ public sealed class AccrualProrationInfo
         };
 }
 
-/// <summary>Captures the employee's lifetime balance cap and how much was sign-off lapsed.</summary>
-[BsonIgnoreExtraElements]
-public sealed class MaximumBalanceRuleInfo
-{
-    /// <summary>
-    /// When disabled, the cap may be null; the lapsed quantity then records what the cap removed,
-    /// if anything.
-    /// </summary>
-    public bool IsEnabled { get; set; }
-
-    [BsonIgnoreIfNull] [BsonRepresentation(BsonType.Decimal128)]
-    public decimal? MaximumAllowedBalance { get; set; }
-
-    [BsonRepresentation(BsonType.Decimal128)]
-    public decimal BalanceBeforeAccrual { get; set; }
-
-    [BsonRepresentation(BsonType.Decimal128)]
-    public decimal LapsedQuantity { get; set; }
-}
-
-/// <summary>Captures the negative-balance set-off that was applied, if any.</summary>
-[BsonIgnoreExtraElements]
-public sealed class NegativeBalanceSetOffInfo
-{
-    /// <summary>
-    /// Set-off records the part of an accrual used to pay back a negative balance. For example, 2
-    /// accrued against -1.5 leaves 0 after set-off and credits 0.5.
-    /// </summary>
-    public bool SetOffApplied { get; set; }
-
-    [BsonRepresentation(BsonType.Decimal128)]
-    public decimal NegativeBalanceBeforeSetOff { get; set; }
-
-    [BsonRepresentation(BsonType.Decimal128)]
-    public decimal SetOffQuantity { get; set; }
-
-    [BsonRepresentation(BsonType.Decimal128)]
-    public decimal NegativeBalanceAfterSetOff { get; set; }
-
-    [BsonRepresentation(BsonType.Decimal128)]
-    public decimal CreditedQuantityAfterSetOff { get; set; }
-
-    /// <summary>
-    /// A default record with every quantity at zero and set-off not applied.
-    /// </summary>
-    public static NegativeBalanceSetOffInfo None() => new() { SetOffApplied = false };
-}
-
 /// <summary>
 /// Defaults are never null, so readers can reach sub-objects without null checks even when a
 /// posting left them unset.

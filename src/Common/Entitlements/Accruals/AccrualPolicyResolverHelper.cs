@@ -113,4 +113,22 @@ public static partial class AccrualPolicyResolverHelper
 
         throw new NotImplementedException();
     }
+
+    /// <summary>
+    /// Folds each month onto its slot of the quarter, so that 1, 4, 7 and 10 share January. The
+    /// final throw cannot be reached for a valid DateTime.
+    /// </summary>
+    private static QMonthlyAndPolicyEnum GetQMonthlyAndPolicyEnumResolved(DateTime date)
+    {
+        if (date.Month == 1 || date.Month == 4 || date.Month == 7 || date.Month == 10)
+            return QMonthlyAndPolicyEnum.January;
+
+        if (date.Month == 2 || date.Month == 5 || date.Month == 8 || date.Month == 11)
+            return QMonthlyAndPolicyEnum.February;
+
+        if (date.Month == 3 || date.Month == 6 || date.Month == 9 || date.Month == 12)
+            return QMonthlyAndPolicyEnum.March;
+
+        throw new NotImplementedException();
+    }
 }

@@ -35,15 +35,15 @@ namespace ZENVELIX.LeaveSvc.Common.Entitlements.Resets
         }
 
         /// <summary>
-        /// Does the same work for ResetObj, but supports only the one-time, monthly, half-yearly
-        /// and yearly frequencies. Weekly, bi-weekly and quarterly throw here, even though
-        /// ProcessWeeklyResetFix exists.
+        /// Does the same work for ResetObj, but supports only the one-time, weekly, monthly,
+        /// half-yearly and yearly frequencies. Bi-weekly and quarterly throw here.
         /// </summary>
         public static ResetObj ResolveResetFix(ResetObj reset, DateTime doj, DateTime bdy, DateTime lwd, DateTime pol)
         {
             return reset.Frequency switch
             {
                 ResetTypeEnum.ONE_TIME_RESET => ProcessOneTimeResetFix(reset, doj, bdy, lwd, pol),
+                ResetTypeEnum.WEEKLY_RESET => ProcessWeeklyResetFix(reset, doj, bdy, lwd, pol),
                 ResetTypeEnum.MONTHLY_RESET => ProcessMonthlyResetFix(reset, doj, bdy, lwd, pol),
                 ResetTypeEnum.HALF_YEARLY_RESET => ProcessHalfYearlyResetFix(reset, doj, bdy, lwd, pol),
                 ResetTypeEnum.YEARLY_RESET => ProcessYearlyResetFix(reset, doj, bdy, lwd, pol),

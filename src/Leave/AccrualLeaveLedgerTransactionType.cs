@@ -1,0 +1,6 @@
+namespace ZENVELIX.LeaveSvc.Leave;
+
+public enum AccrualLeaveLedgerTransactionType
+{
+    NotApplicable = 0
+}

@@ -1,0 +1,6 @@
+namespace ZENVELIX.LeaveSvc.Leave;
+
+public enum ExperienceResetFrequency
+{
+    NotApplicable = 0
+}

@@ -1,0 +1,6 @@
+namespace ZENVELIX.LeaveSvc.Leave;
+
+public enum GrantCycleStatusEnum
+{
+    NotApplicable = 0
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.LeaveSvc.Leave;
+
+/// <summary>
+/// How granted quantities are rounded.
+/// </summary>
+public enum GrantRoundingRuleEnum
+{
+    RoundHalfUp
+}
