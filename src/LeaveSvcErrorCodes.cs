@@ -176,12 +176,7 @@ public static class LeaveSvcErrorCodes
     public const string LeaveApplicationMinimumDurationException = "LeaveSvc:00118";
     public const string LeaveApplicationMaximumDurationException = "LeaveSvc:00119";
     public const string LeaveCodeRequired = "LeaveSvc:00120";
-    /// <summary>
-    /// LeaveNameRequired holds the same value as LeaveCodeRequired ("LeaveSvc:00120"). After
-    /// mapping, a missing code and a missing name produce the same code and therefore the same
-    /// message and status.
-    /// </summary>
-    public const string LeaveNameRequired = "LeaveSvc:00120";
+    public const string LeaveNameRequired = "LeaveSvc:00122";
     public const string LeaveNameMaxLengthException = "LeaveSvc:00121";
     public const string LeavePeriodIsRequired = "LeaveSvc:00201";
     public const string StartDateRequired = "LeaveSvc:00202";

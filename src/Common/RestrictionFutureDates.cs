@@ -5,13 +5,16 @@ namespace ZENVELIX.LeaveSvc.Common
 {
     public class RestrictionFutureDates
     {
+        [BsonElement(nameof(Limit))]
         private int _limit { get; set; }
+        [BsonElement(nameof(LeadTimeRequired))]
         private int _leadTimeRequired { get; set; }
         public bool IsAllowed { get; set; }
        
         /// <summary>
         /// Setting Limit while IsAllowed is false throws, so IsAllowed must be set first.
         /// </summary>
+        [BsonIgnore]
         public int Limit 
         { 
             get { return _limit; }
@@ -32,6 +35,7 @@ namespace ZENVELIX.LeaveSvc.Common
         /// Must be set after Limit and be strictly below it. For example, Limit 10 accepts lead
         /// time 9 but throws on 10. With Limit still 0, any value of zero or more throws.
         /// </summary>
+        [BsonIgnore]
         public int LeadTimeRequired
         {
 

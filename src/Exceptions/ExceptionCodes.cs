@@ -46,11 +46,7 @@ namespace ZENVELIX.LeaveSvc.Exceptions
         public const string LeaveTypeNotSetDescription = "LeaveSvc:0029";
         public const string LeaveTypeNotUnsetDescription = "LeaveSvc:0030";
         public const string LeaveTypeNotSetUnit = "LeaveSvc:0031";
-        /// <summary>
-        /// Shares LeaveSvc:0031 with LeaveTypeNotSetUnit, so the two cannot be told apart by code
-        /// alone.
-        /// </summary>
-        public const string NoRecords = "LeaveSvc:0031";
+        public const string NoRecords = "LeaveSvc:0039";
         public const string LeaveTypeCodeLength = "LeaveSvc:0032";
         public const string LeaveTypeIsLocked = "LeaveSvc:0033";
         public const string LeaveTypeBasicConfigurationStatus = "LeaveSvc:0034";

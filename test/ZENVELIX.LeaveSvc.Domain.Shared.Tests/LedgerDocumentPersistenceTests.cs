@@ -109,7 +109,32 @@ public class LedgerDocumentPersistenceTests
         var back = RoundTrip<EarlyResumptionNoAdvancePayObj>(document);
 
         Assert.Equal(new BsonDocument { ["SettlementOption"] = 20, ["NoOfDays"] = 2.0 }, document);
-        Assert.Equal(LegacyEarlyResumptionNoAdvancePaySettlementOptionEnum.CreditToLeaveLedger, back.LegacySettlementOption);
+        Assert.Equal(EarlyResumptionNoAdvancePaySettlementOptionEnum.CreditToLeaveLedger, back.SettlementOption);
+        Assert.Null(back.LegacySettlementOption);
         Assert.False(back.IsUnrecognisedSettlementOption);
+    }
+
+    [Fact]
+    public void Early_resumption_reads_a_typed_option_back_and_keeps_legacy_values_out_of_the_typed_view()
+    {
+        var typed = new EarlyResumptionNoAdvancePayObj { SettlementOption = EarlyResumptionNoAdvancePaySettlementOptionEnum.EncashUnusedLeaves };
+        var legacy = new EarlyResumptionNoAdvancePayObj { RawSettlementOption = 1 };
+
+        Assert.Equal(EarlyResumptionNoAdvancePaySettlementOptionEnum.EncashUnusedLeaves, RoundTrip<EarlyResumptionNoAdvancePayObj>(typed.ToBsonDocument()).SettlementOption);
+        Assert.Null(legacy.SettlementOption);
+        Assert.NotNull(legacy.LegacySettlementOption);
+    }
+
+    [Theory]
+    [InlineData(false, 0, 0)]
+    [InlineData(true, 0, 0)]
+    [InlineData(true, 10, 9)]
+    public void Future_date_restriction_reads_back_what_it_stored(bool isAllowed, int limit, int leadTime)
+    {
+        var document = new BsonDocument { ["IsAllowed"] = isAllowed, ["Limit"] = limit, ["LeadTimeRequired"] = leadTime };
+
+        var back = RoundTrip<RestrictionFutureDates>(document);
+
+        Assert.Equal((isAllowed, limit, leadTime), (back.IsAllowed, back.Limit, back.LeadTimeRequired));
     }
 }

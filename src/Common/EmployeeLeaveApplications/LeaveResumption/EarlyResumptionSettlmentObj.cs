@@ -57,11 +57,11 @@ public class EarlyResumptionNoAdvancePayObj
     /// </summary>
     private static bool IsPackageValue(int raw)
         => raw == 0
-        || raw == 1
-        || raw == 2;
+        || raw == 10
+        || raw == 20;
 
     private static bool IsLegacyValue(int raw)
         => raw == 0
-        || raw == 10
-        || raw == 20;
+        || raw == 1
+        || raw == 2;
 }
