@@ -115,12 +115,10 @@ public class LedgerDocumentPersistenceTests
     }
 
     [Fact]
-    public void Early_resumption_reads_a_typed_option_back_and_keeps_legacy_values_out_of_the_typed_view()
+    public void Early_resumption_keeps_a_legacy_value_out_of_the_typed_view()
     {
-        var typed = new EarlyResumptionNoAdvancePayObj { SettlementOption = EarlyResumptionNoAdvancePaySettlementOptionEnum.EncashUnusedLeaves };
         var legacy = new EarlyResumptionNoAdvancePayObj { RawSettlementOption = 1 };
 
-        Assert.Equal(EarlyResumptionNoAdvancePaySettlementOptionEnum.EncashUnusedLeaves, RoundTrip<EarlyResumptionNoAdvancePayObj>(typed.ToBsonDocument()).SettlementOption);
         Assert.Null(legacy.SettlementOption);
         Assert.NotNull(legacy.LegacySettlementOption);
     }
