@@ -8,7 +8,7 @@ namespace ZENVELIX.LeaveSvc;
 public static class LeaveSvcErrorCodes
 {
     // ── Internal error codes (ERR_ELA_100xxx series) ─────────────────────────
-    // Legacy error constants ported to .NET 8 throw sites in this phase-2 migration layer.
+    // Legacy error constants ported to .NET 8 throw sites.
     public const string ERR_ELA_100001 = "LeaveSvc:ERR_ELA_100001";    // LMH_AuthorizeWorkRequired
     /// <summary>
     /// Values are const, so each string is copied into every assembly that references it at compile
@@ -206,13 +206,13 @@ public static class LeaveSvcErrorCodes
     public const string ERR_APP_ELM_003 = "LeaveSvc:ERR_APP_ELM_003";
     public const string ERR_APP_ELM_006 = "LeaveSvc:ERR_APP_ELM_006";
 
-    // ── Phase 2 migration error codes (customer domain) ────────────
+    // ── Customer domain error codes ────────────
     public const string ERR_CUST_100001 = "LeaveSvc:ERR_CUST_100001";
     public const string ERR_CUST_100002 = "LeaveSvc:ERR_CUST_100002";
     public const string ERR_CUST_100003 = "LeaveSvc:ERR_CUST_100003";
     public const string ERR_CUST_100005 = "LeaveSvc:ERR_CUST_100005";
 
-    // ── Phase 3 migration error codes (leave type lifecycle) ──────
+    // ── Leave type lifecycle error codes ──────
     public const string ERR_LT_100001 = "LeaveSvc:ERR_LT_00001";  // CreateLeaveTypeDuplicate
     /// <summary>
     /// In this block the constant names use 1000xx while the values use 000xx. For example,
@@ -231,7 +231,7 @@ public static class LeaveSvcErrorCodes
     /// This value has no number, and ERR_LT_100013 is also described as a reserved-code case. They
     /// are separate strings and map separately.
     /// </summary>
-    public const string ERR_LT_RESERVED_CODE = "LeaveSvc:ERR_LT_RESERVED_CODE";  // DefaultReservedLeaveTypeCodeHandler (per spec Section 2.H2: replaced all '00099' anomalies)
+    public const string ERR_LT_RESERVED_CODE = "LeaveSvc:ERR_LT_RESERVED_CODE";  // DefaultReservedLeaveTypeCodeHandler (replaced all '00099' anomalies)
     public const string ERR_LT_100010 = "LeaveSvc:ERR_LT_00010";  // ToggleLeaveTypeNotFound (was '00099')
     public const string ERR_LT_100011 = "LeaveSvc:ERR_LT_00011";  // LeaveTypeDuplicateCheck (was '00099')
     public const string ERR_LT_100012 = "LeaveSvc:ERR_LT_00012";  // LeaveTypeConcurrencyCheck (was '00099')
@@ -272,7 +272,7 @@ public static class LeaveSvcErrorCodes
     public const string ERR_LT_00028 = "LeaveSvc:ERR_LT_00028";  // LeaveTypeConfigUndeletableConsumer
     public const string ERR_LT_00029 = "LeaveSvc:ERR_LT_00029";  // LeaveTypeConfigUndeletableHrConfigured
 
-    // ── Phase 3 migration error codes (Absent leave type invariants) ──────
+    // ── Absent leave type invariant error codes ──────
     public const string AbsentCreationInternalOnly = "LeaveSvc:ABSENT:001";
     /// <summary>
     /// These use ":" inside the value after the prefix. Any code that splits a code on ":" gets
@@ -307,7 +307,7 @@ public static class LeaveSvcErrorCodes
     public const string NoOfDaysApplied = "LeaveSvc:Validation:NoOfDaysApplied";
     public const string UnitOfLeave = "LeaveSvc:Validation:UnitOfLeave";
 
-    // ── Phase 3 migration error codes (ACL domain) ─────────────────────────────
+    // ── ACL domain error codes ─────────────────────────────
     public const string ERR_ELA_ACL_400001 = "LeaveSvc:ERR_ELA_ACL_400001"; // GetLeaveTypesForEmployeeAsync — CountryCode required [400]
     /// <summary>
     /// Each required-field check gets its own code, even within one operation. For example,
@@ -327,7 +327,7 @@ public static class LeaveSvcErrorCodes
     /// The number in a name is not the HTTP status. This code is named 400011 but is noted as 422,
     /// and ERR_ELA_ACL_500014 below is noted as 200.
     /// </summary>
-    public const string ERR_ELA_ACL_400011 = "LeaveSvc:ERR_ELA_ACL_400011"; // reassignment blocked in status (403 in v1 router; 422 here per spec Section 2.J2)
+    public const string ERR_ELA_ACL_400011 = "LeaveSvc:ERR_ELA_ACL_400011"; // reassignment blocked in status [422]
     public const string ERR_ELA_ACL_400012 = "LeaveSvc:ERR_ELA_ACL_400012"; // CheckPreviewStillFresh — stale preview [422]
     public const string ERR_ELA_ACL_400013 = "LeaveSvc:ERR_ELA_ACL_400013"; // CheckPreviewStillFresh — preview mismatch [422]
     /// <summary>
@@ -363,7 +363,7 @@ public static class LeaveSvcErrorCodes
     public const string ERR_ELA_ACL_500014 = "LeaveSvc:ERR_ELA_ACL_500014"; // UpdateLeaveFlowInfoAsync — update-failed message [200]
     public const string ERR_ELA_ACL_500015 = "LeaveSvc:ERR_ELA_ACL_500015"; // GetLeaveReassignmentHistory — unexpected [500]
 
-    // ── Phase 3 migration error codes (OB domain: ELA_ACLSer.cs:511) ────────────
+    // ── OB domain error codes (ELA_ACLSer.cs:511) ────────────
     // ERR_ELA_OB_23: leave already approved/cancelled during preview recheck
     public const string ERR_ELA_ACL_OB_400001 = "LeaveSvc:ERR_ELA_ACL_OB_400001"; // APPLIED_REDIRECT_STORED_PROC empty for state [200]
     // ERR_ELA_OB_24: new manager is same as old manager (identity check)
@@ -394,7 +394,7 @@ public static class LeaveSvcErrorCodes
     /// The GCL_OB codes follow the same pattern: the name digits and the noted status are separate.
     /// GV00x codes carry no status in their name.
     /// </summary>
-    public const string ERR_ELA_GCL_OB_400001 = "LeaveSvc:ERR_ELA_GCL_OB_400001"; // startDate > endDate (ported C6 — from SQL rule, CreateLeaveDialogService.cs:1872)
+    public const string ERR_ELA_GCL_OB_400001 = "LeaveSvc:ERR_ELA_GCL_OB_400001"; // startDate > endDate (from SQL rule, CreateLeaveDialogService.cs:1872)
     public const string ERR_ELA_GCL_OB_400002 = "LeaveSvc:ERR_ELA_GCL_OB_400002"; // manager not found for employee code
     public const string ERR_ELA_GCL_OB_400003 = "LeaveSvc:ERR_ELA_GCL_OB_400003"; // invalid leave quantity type
     public const string ERR_ELA_GCL_OB_400006 = "LeaveSvc:ERR_ELA_GCL_OB_400006"; // invalid leaveQty type for submit (CreateLeaveDialogService.cs:2389)
@@ -442,32 +442,30 @@ public static class LeaveSvcErrorCodes
     public const string ERR_ELA_ACL_ADJ_400003 = "LeaveSvc:ERR_ELA_ACL_ADJ_400003";
     public const string ERR_ELA_ACL_ADJ_400004 = "LeaveSvc:ERR_ELA_ACL_ADJ_400004";
     public const string ERR_ELA_ACL_ADJ_400005 = "LeaveSvc:ERR_ELA_ACL_ADJ_400005";
-    public const string ERR_ELA_ACL_ADJ_422006 = "LeaveSvc:ERR_ELA_ACL_ADJ_422006";  // AL OB-72 third message [422] — adjustedYear invalid for date boundary
-    public const string ERR_ELA_ACL_ADJ_409007 = "LeaveSvc:ERR_ELA_ACL_ADJ_409007";  // AL-100 base/merged DifferentAutoExpired conflict [409]
-    public const string ERR_ELA_ACL_ADJ_409008 = "LeaveSvc:ERR_ELA_ACL_ADJ_409008";  // AL-100 base/merged SameAutoExpired conflict [409]
-    public const string ERR_ELA_ACL_ADJ_400009 = "LeaveSvc:ERR_ELA_ACL_ADJ_400009";  // AL-92 intersecting annual accrual policy found [200={success:false}]
-    public const string ERR_ELA_ACL_ADJ_400010 = "LeaveSvc:ERR_ELA_ACL_ADJ_400010";  // AL-109 prorate: no active policy of type timeAndMotion [200={success:false}]
-    public const string ERR_ELA_ACL_ADJ_409011 = "LeaveSvc:ERR_ELA_ACL_ADJ_409011";  // OB-95 version conflict on concurrent delete [409]
+    public const string ERR_ELA_ACL_ADJ_422006 = "LeaveSvc:ERR_ELA_ACL_ADJ_422006";  // third message [422] — adjustedYear invalid for date boundary
+    public const string ERR_ELA_ACL_ADJ_409007 = "LeaveSvc:ERR_ELA_ACL_ADJ_409007";  // base/merged DifferentAutoExpired conflict [409]
+    public const string ERR_ELA_ACL_ADJ_409008 = "LeaveSvc:ERR_ELA_ACL_ADJ_409008";  // base/merged SameAutoExpired conflict [409]
+    public const string ERR_ELA_ACL_ADJ_400009 = "LeaveSvc:ERR_ELA_ACL_ADJ_400009";  // intersecting annual accrual policy found [200={success:false}]
+    public const string ERR_ELA_ACL_ADJ_400010 = "LeaveSvc:ERR_ELA_ACL_ADJ_400010";  // prorate: no active policy of type timeAndMotion [200={success:false}]
+    public const string ERR_ELA_ACL_ADJ_409011 = "LeaveSvc:ERR_ELA_ACL_ADJ_409011";  // version conflict on concurrent delete [409]
     public const string ERR_ELA_LPA_ADW_400007 = "LeaveSvc:ERR_ELA_LPA_ADW_400007";
-    public const string ERR_ELA_LPA_ADW_400008 = "LeaveSvc:ERR_ELA_LPA_ADW_400008";  // OB — TenureDuplicate post-99090 off theme, NOT ported
+    public const string ERR_ELA_LPA_ADW_400008 = "LeaveSvc:ERR_ELA_LPA_ADW_400008";  // TenureDuplicate, not ported
     public const string ERR_ELA_LPA_ADW_400009 = "LeaveSvc:ERR_ELA_LPA_ADW_400009";
     public const string ERR_ELA_LPA_ADW_400010 = "LeaveSvc:ERR_ELA_LPA_ADW_400010";  // unused by these 3 sites (kept for cross-theme parity)
-    public const string ERR_ELA_LPA_ADW_400011 = "LeaveSvc:ERR_ELA_LPA_ADW_400011";  // OB-113 60->600 release-branch convention bump
-    // ZSVCX005: NEW code (clean legacy compile error, no enum — freeform constructor [Required])
+    public const string ERR_ELA_LPA_ADW_400011 = "LeaveSvc:ERR_ELA_LPA_ADW_400011";
+    // Freeform constructor [Required] codes, with no enum.
     public const string ERR_ELA_LEC_400019 = "LeaveSvc:ERR_ELA_LEC_400019";  // reservedCode Required [Required] 400
     public const string ERR_ELA_LEC_400020 = "LeaveSvc:ERR_ELA_LEC_400020";  // in-use routing: HR FULFILLED status detected with cause message [422]
     public const string ERR_ELA_LEC_400021 = "LeaveSvc:ERR_ELA_LEC_400021";  // HasInUseApplications = true, no force — Vue re-prompts with confirm [409]
     public const string ERR_ELA_LEC_500001 = "LeaveSvc:ERR_ELA_LEC_500001";  // user response message preserved verbatim (null-status coalescing possible)
     public const string ERR_ELA_LEC_500002 = "LeaveSvc:ERR_ELA_LEC_500002";  // unwrapped message for SQL data escape [422]
-    public const string ERR_ELA_LEC_400022 = "LeaveSvc:ERR_ELA_LEC_400022";  // OB-157 middle — HR status check threw before escape reached [422]
-    public const string ERR_ELA_LEC_400023 = "LeaveSvc:ERR_ELA_LEC_400023";  // OB-157 bottom — same catch entered with caller mode=2 (deletion path) and no SQL emitted [409]
-    public const string ERR_ELA_LEC_501001 = "LeaveSvc:ERR_ELA_LEC_501001";  // OB-157 catch fallthrough — generic rethrow after inner not HttpResponseException [500]
-    // -- ZSVCX008: new — Approver Status Summary admin code series LEC_400024..400029.
+    public const string ERR_ELA_LEC_400022 = "LeaveSvc:ERR_ELA_LEC_400022";  // HR status check threw before escape reached [422]
+    public const string ERR_ELA_LEC_400023 = "LeaveSvc:ERR_ELA_LEC_400023";  // same catch entered with caller mode=2 (deletion path) and no SQL emitted [409]
+    public const string ERR_ELA_LEC_501001 = "LeaveSvc:ERR_ELA_LEC_501001";  // catch fallthrough — generic rethrow after inner not HttpResponseException [500]
+    // -- Approver Status Summary admin code series.
     // These map 1:1 to the six mutation entrypoints (ModifyExportDataAsync, ModifyUploadDataAsync,
     // ModifyDeleteApproverStatusSummariesAsync, CreateUploadValidityAsync, CreateDeleteValidityAsync,
-    // ValidateDuplicateApproverStatusAsync) and to their grep anchors recorded in spec-freeze.md
-    // sub-record "Approver Status Summary admin enum codes". ZSVCX005 shipped ERR_ELA_LEC_400021
-    // (constructor freeform), so this block reserves the next free codes.
+    // ValidateDuplicateApproverStatusAsync).
     public const string ERR_ELA_LPA_LEC_400001 = "LeaveSvc:ERR_ELA_LPA_LEC_400001";  // EXPORT_FILE_NAME_LENGTH_EXCEEDED [200]
     /// <summary>
     /// These six map one to one onto the six mutation entry points listed above, in the same order.

@@ -393,7 +393,7 @@ public sealed class LeaveApplicationPostingNode
     [BsonRepresentation(BsonType.Int32)]
     public ZENVELIX.Common.Enums.Leave.LeaveUnit PostingUnit { get; init; } = ZENVELIX.Common.Enums.Leave.LeaveUnit.Day;
 
-    /// <summary>"ApplicationAggregate" in Phase A; "SessionPair" reserved for future correction(s)/reversal(s) replay.</summary>
+    /// <summary>"ApplicationAggregate" for now; "SessionPair" reserved for future correction(s)/reversal(s) replay.</summary>
     public string PostingGranularity { get; init; } = "ApplicationAggregate";
 
     [BsonRepresentation(BsonType.Int32)]
@@ -541,7 +541,7 @@ public sealed class LeaveApplicationReversalNode
     [BsonRepresentation(BsonType.Int32)]
     public ZENVELIX.Common.Enums.Leave.LeaveApplicationDateClassificationEnum DateClassification { get; init; }
 
-    /// <summary>True when this entry is the counter-record of an approved-amendment delta reversal (LA-POSTING-AMENDMENT-003).
+    /// <summary>True when this entry is the counter-record of an approved-amendment delta reversal.
     /// Net per application: original hold + amendment delta hold + this Restoration cancels both entries;
     /// the rejected amendment itself formally leaves no balance-affecting trace.</summary>
     public bool IsAmendmentDeltaReversal { get; init; }

@@ -23,7 +23,7 @@ namespace ZENVELIX.LeaveSvc.Common.GrantLeaveLedger
         public int SalaryPercentPayable { get; set; }
 
         /// <summary>
-        /// Ph5: Textual instruction attached to this slab (e.g. "Fully Paid", "Half Pay").
+        /// Textual instruction attached to this slab (e.g. "Fully Paid", "Half Pay").
         /// </summary>
         public string PayInstruction { get; set; } = string.Empty;
     }
@@ -59,7 +59,7 @@ namespace ZENVELIX.LeaveSvc.Common.GrantLeaveLedger
         public decimal AvailableDays { get; set; }
 
         /// <summary>
-        /// Ph5: Portion of GrantedDaysInSlab that lapsed unconsumed at period close.
+        /// Portion of GrantedDaysInSlab that lapsed unconsumed at period close.
         /// Null for active-period slab summaries.
         /// </summary>
         [BsonIgnoreIfNull]
@@ -121,7 +121,7 @@ namespace ZENVELIX.LeaveSvc.Common.GrantLeaveLedger
         public Guid LedgerId { get; set; }
 
         /// <summary>
-        /// Ph6: Pre-assigned cycle ID resolved during validation.
+        /// Pre-assigned cycle ID resolved during validation.
         /// Guid.Empty when not resolved.
         /// </summary>
         public Guid CycleId { get; set; }

@@ -27,15 +27,15 @@ public static class GrantTransactionGroups
     /// Obsolete members stay so entries already written under the old group names can still be
     /// read.
     /// </summary>
-    [Obsolete("Use GrantLifecycleMarker. Kept for backward-compat reading of pre-Slice-5 entries.")]
+    [Obsolete("Use GrantLifecycleMarker. Kept for backward-compat reading of older entries.")]
     public const string LifecycleMarker = nameof(LifecycleMarker);
 
-    [Obsolete("Split into GrantCyclePosting (TT 70/71) and GrantPolicyReconciliation (TT 72/73) in Slice 5.")]
+    [Obsolete("Split into GrantCyclePosting (TT 70/71) and GrantPolicyReconciliation (TT 72/73).")]
     public const string GrantPosting = nameof(GrantPosting);
 
-    [Obsolete("Use GrantCyclePosting. Doc 1 §1.3 folds CycleReset into GrantCyclePosting.")]
+    [Obsolete("Use GrantCyclePosting, which takes in CycleReset.")]
     public const string CycleReset = nameof(CycleReset);
 
-    [Obsolete("Split into GrantCyclePosting (TT 90/91/92) and GrantPolicyReconciliation (TT 100/101/102/103) in Slice 5.")]
+    [Obsolete("Split into GrantCyclePosting (TT 90/91/92) and GrantPolicyReconciliation (TT 100/101/102/103).")]
     public const string BalanceAdjustment = nameof(BalanceAdjustment);
 }

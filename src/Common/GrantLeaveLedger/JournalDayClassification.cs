@@ -6,7 +6,7 @@ using ZENVELIX.LeaveSvc.Leave;
 namespace ZENVELIX.LeaveSvc.Common.GrantLeaveLedger
 {
     /// <summary>
-    /// Ph5.S1: The day-type classification of a journal day.
+    /// The day-type classification of a journal day.
     /// </summary>
     [BsonIgnoreExtraElements]
     public class JournalDayClassification

@@ -9,7 +9,7 @@ public enum LegacyEarlyResumptionNoAdvancePaySettlementOptionEnum
     /// Used when an advance-pay auto-apply path hits an encashable-leave type but the user is on
     /// the manual extender flow (no advance-pay back-link). Reserved on the persisted enum so the
     /// discriminant numbering stays stable across releases — the value is never carried by a live
-    /// request and the BLL throws if one shows up (see ERA Slice 3 dispatcher).
+    /// request and the BLL throws if one shows up.
     /// </summary>
     NotApplicable = 0,
 
