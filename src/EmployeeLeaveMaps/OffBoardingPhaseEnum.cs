@@ -1,8 +1,8 @@
 namespace ZENVELIX.LeaveSvc.EmployeeLeaveMaps;
 
 /// <summary>
-/// The file name says ConfigurationState but the type is OffBoardingPhaseEnum. Reverted (5) comes
-/// before Offboarded (6) numerically, so phase order is not a forward-only sequence.
+/// Reverted (5) comes before Offboarded (6) numerically, so phase order is not a forward-only
+/// sequence.
 /// </summary>
 public enum OffBoardingPhaseEnum
 {
