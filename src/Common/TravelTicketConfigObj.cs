@@ -40,9 +40,7 @@ public class TravelTicketConfigObj : IAuditedObject
                 RoundTrip = roundTrip;
                 break;
             case TripTypeEnum.MultiCity:
-                MultiCityTrip = new List<MultiCityTripObj>();
-                // This overwrites the list created just above, so MultiCityTrip ends up being the
-                // caller's collection and may be null.
+                // The caller's collection is kept as given and may be null.
                 MultiCityTrip = multiCityTrip;
                 break;
             default: break;

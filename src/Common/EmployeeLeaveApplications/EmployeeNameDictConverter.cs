@@ -17,11 +17,10 @@ public static class EmployeeNameDictConverter
     /// </summary>
     public static Dictionary<string, EmployeeNameProperty> ToNested(Dictionary<string, string>? flat)
     {
-        var result = flat?.ToDictionary(
+        return flat?.ToDictionary(
             kv => kv.Key,
             kv => new EmployeeNameProperty { FirstName = CollapseRepeatedTokens(kv.Value) })
             ?? new Dictionary<string, EmployeeNameProperty>();
-        return result;
     }
 
     /// <summary>
@@ -30,11 +29,10 @@ public static class EmployeeNameDictConverter
     /// </summary>
     public static Dictionary<string, string> ToFlat(Dictionary<string, EmployeeNameProperty>? nested)
     {
-        var result = nested?.ToDictionary(
+        return nested?.ToDictionary(
             kv => kv.Key,
             kv => CollapseRepeatedTokens(kv.Value?.FullName))
             ?? new Dictionary<string, string>();
-        return result;
     }
 
     /// <summary>
